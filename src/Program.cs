@@ -17,7 +17,7 @@ namespace Polimorfismo
             Console.WriteLine("Triangulo");
             triangulo.Desenhar();
 
-            Console.WriteLine("Cirsulo");
+            Console.WriteLine("Circulo");
             circulo.Desenhar();
 
             Console.WriteLine("Retangulo");
